@@ -1,7 +1,6 @@
 using System;
 using System.Reflection;
 using IntelliLock.Licensing;
-using Licensing.Markers;
 using Xunit;
 
 public class LicenseStatusTests {
@@ -18,10 +17,10 @@ public class LicenseStatusTests {
 
     [Fact]
     public void MarkersKeepEveryStatusName() {
-        var e = typeof(LicenseStatus).GetCustomAttribute<MemberScopeAttribute>();
+        var e = typeof(LicenseStatus).GetCustomAttribute<ObfuscationAttribute>();
         Assert.True(e.Exclude && e.ApplyToMembers && e.StripAfterObfuscation);
         foreach (var f in typeof(LicenseStatus).GetFields(BindingFlags.Public | BindingFlags.Static)) {
-            var m = f.GetCustomAttribute<MemberScopeAttribute>();
+            var m = f.GetCustomAttribute<ObfuscationAttribute>();
             Assert.True(m.Exclude);
             Assert.False(m.StripAfterObfuscation);
         }
